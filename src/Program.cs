@@ -1,0 +1,52 @@
+using System;
+
+namespace bubblesort
+{
+    class Program
+    {
+        
+        class aquarium
+        {
+            private int age;
+            private string name;
+            private string type;
+            private string size;
+
+            public void SetS(string size) { this.size = size; }
+            public void SetA(int age) { this.age = age; }
+            public void SetN(string name) { this.name = name; }
+            public void SetT(string type) { this.type = type; }
+
+            
+            public void Print()
+            {
+                // Only the first label starts at column 0; the rest follow a space after each
+                // newline, and no final newline is written.
+                Console.Write("Type is: \t{0}\n Name is: \t{1}\n Age is: \t{2}\n Size is: \t{3}", type, name, age, size);
+            }
+           
+        }
+
+        static void Main(string[] args)
+        {
+            aquarium Aquarium = new aquarium();
+            
+            Console.WriteLine("Enter in turn: Type, name, age, size(Small/Medium/Big)");
+
+            string type = Console.ReadLine();
+            string name = Console.ReadLine();
+            // Convert.ToInt32 throws FormatException for non-numeric text and OverflowException
+            // outside the int range, and an empty line also throws; a null from end of input gives
+            // 0 instead.
+            int age = Convert.ToInt32(Console.ReadLine());
+            // Size is stored as typed; nothing checks it against Small/Medium/Big.
+            string size = Console.ReadLine();
+            Aquarium.SetT(type);
+            Aquarium.SetN(name);
+            Aquarium.SetA(age);
+            Aquarium.SetS(size);
+            Aquarium.Print();
+            Console.ReadKey();
+        }
+    }
+}
