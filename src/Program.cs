@@ -35,10 +35,9 @@ namespace bubblesort
 
             string type = Console.ReadLine();
             string name = Console.ReadLine();
-            // Convert.ToInt32 throws FormatException for non-numeric text and OverflowException
-            // outside the int range, and an empty line also throws; a null from end of input gives
-            // 0 instead.
-            int age = Convert.ToInt32(Console.ReadLine());
+            // Non-numeric text, a number outside the int range, an empty line and a null from end
+            // of input all leave age at 0.
+            int.TryParse(Console.ReadLine(), out int age);
             // Size is stored as typed; nothing checks it against Small/Medium/Big.
             string size = Console.ReadLine();
             Aquarium.SetT(type);

@@ -32,10 +32,9 @@ public class ProgramTests
     }
 
     [Fact]
-    public void NonNumericAgeThrowsFormatException()
+    public void NonNumericAgeIsReadAsZero()
     {
-        var (output, err) = Run("Goldfish\nBubbles\nthree\nSmall\n");
-        Assert.Equal(Prompt, output);
-        Assert.Contains("FormatException", err);
+        var (output, _) = Run("Goldfish\nBubbles\nthree\nSmall\n");
+        Assert.Equal(Prompt + "Type is: \tGoldfish\n Name is: \tBubbles\n Age is: \t0\n Size is: \tSmall", output);
     }
 }
