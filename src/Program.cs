@@ -12,10 +12,10 @@ namespace bubblesort
             private string type;
             private string size;
 
-            public void SetS(string size) { this.size = size; }
-            public void SetA(int age) { this.age = age; }
-            public void SetN(string name) { this.name = name; }
-            public void SetT(string type) { this.type = type; }
+            public void SetSize(string size) { this.size = size; }
+            public void SetAge(int age) { this.age = age; }
+            public void SetName(string name) { this.name = name; }
+            public void SetType(string type) { this.type = type; }
 
             
             public void Print()
@@ -40,10 +40,10 @@ namespace bubblesort
             int.TryParse(Console.ReadLine(), out int age);
             // Size is stored as typed; nothing checks it against Small/Medium/Big.
             string size = Console.ReadLine();
-            Aquarium.SetT(type);
-            Aquarium.SetN(name);
-            Aquarium.SetA(age);
-            Aquarium.SetS(size);
+            Aquarium.SetType(type);
+            Aquarium.SetName(name);
+            Aquarium.SetAge(age);
+            Aquarium.SetSize(size);
             Aquarium.Print();
             Console.ReadKey();
         }
